@@ -1,0 +1,21 @@
+using System.Linq;
+using Xunit;
+
+public class MenuTests
+{
+    [Theory]
+    [InlineData("Nathan_Drake", "Idiot Sam Insanity")]
+    [InlineData("Lara_Croft", "Torch SelfDoubt Insanity")]
+    [InlineData("Edward_Kennway", "Idiot Treassure Insanity")]
+    [InlineData("Vaas_Montenegro", "Adventure Idiot")]
+    public void ButtonSwapsPanels(string button, string active) => Assert.Equal(active, new MenuScene().Press(button));
+
+    [Fact]
+    public void LoadApertureFillsBarToOneAndLoadsScene()
+    {
+        var fills = new MenuScene().Load(1).ToList();
+        Assert.Equal(1f, fills.Last());
+        Assert.Equal(fills.Distinct().Order(), fills);
+        Assert.Equal(1, UnityEngine.SceneManagement.SceneManager.GetActiveScene().buildIndex);
+    }
+}

@@ -22,6 +22,7 @@ public class Portal : MonoBehaviour
     /// </summary>
     IEnumerator LoadSceneAsync(int SceneID)
     {
+        LoadingScreen.SetActive(true);
         AsyncOperation operation = SceneManager.LoadSceneAsync(SceneID);
         while (!operation.isDone){
             // parameter 0.9 as according to documantation, thats how it was made... trrust me bro

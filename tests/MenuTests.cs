@@ -11,9 +11,11 @@ public class MenuTests
     public void ButtonSwapsPanels(string button, string active) => Assert.Equal(active, new MenuScene().Press(button));
 
     [Fact]
-    public void LoadApertureFillsBarToOneAndLoadsScene()
+    public void LoadApertureShowsLoadingScreenFillsBarToOneAndLoadsScene()
     {
-        var fills = new MenuScene().Load(1).ToList();
+        var scene = new MenuScene();
+        var fills = scene.Load(1).ToList();
+        Assert.True(scene.Portal.LoadingScreen.activeSelf);
         Assert.Equal(1f, fills.Last());
         Assert.Equal(fills.Distinct().Order(), fills);
         Assert.Equal(1, UnityEngine.SceneManagement.SceneManager.GetActiveScene().buildIndex);

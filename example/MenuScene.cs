@@ -16,7 +16,7 @@ public class MenuScene
     {
         foreach (var field in typeof(Snake).GetFields(Private | BindingFlags.Public))
             field.SetValue(Snake, Activator.CreateInstance(field.FieldType));
-        foreach (var panel in new[] { Snake.Adventure, Snake.Idiot, Snake.Insanity })
+        foreach (var panel in new[] { Snake.Adventure, Snake.Idiot })
             panel.SetActive(true);
         foreach (object script in new object[] { Snake, Portal })
             script.GetType().GetMethod("Start", Private).Invoke(script, null);

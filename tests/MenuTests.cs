@@ -4,10 +4,10 @@ using Xunit;
 public class MenuTests
 {
     [Theory]
-    [InlineData("Nathan_Drake", "Idiot Sam Insanity")]
-    [InlineData("Lara_Croft", "Torch SelfDoubt Insanity")]
-    [InlineData("Edward_Kennway", "Idiot Treassure Insanity")]
-    [InlineData("Vaas_Montenegro", "Adventure Idiot")]
+    [InlineData("Nathan_Drake", "Idiot Sam")]
+    [InlineData("Lara_Croft", "Torch SelfDoubt")]
+    [InlineData("Edward_Kennway", "Idiot Treassure")]
+    [InlineData("Vaas_Montenegro", "Idiot Insanity")]
     public void ButtonSwapsPanels(string button, string active) => Assert.Equal(active, new MenuScene().Press(button));
 
     [Fact]
